@@ -122,7 +122,7 @@ namespace VideoToMP3
                 case ".flac":
                     #region .flac Command
                     {
-                        cmd = string.Format("-i \"{0}\" -acodec alac \"{1}\"", txtInputFile.Text.Trim(), outFile);
+                        cmd = string.Format("-i \"{0}\" -acodec libmp3lame \"{1}\"", txtInputFile.Text.Trim(), outFile);
                     }
                     #endregion
                     break;
