@@ -166,6 +166,9 @@ namespace VideoToMP3
                 lblStatus.Refresh();
 
                 Converter converter = new Converter();
+                // A file already at the output path, e.g. from an earlier run, is removed first:
+                // ffmpeg would stop to ask before overwriting it, and it would pass for the result.
+                File.Delete(outFile);
                 // The returned message is not checked; success is judged only by whether the
                 // output file exists afterwards.
                 converter.StartProcess(cmd);

@@ -39,6 +39,8 @@ namespace VideoToMP3.Tests
             {
                 string clip = media.Make(".mp4", 2, true);
                 string mp3 = Path.GetTempPath() + Path.GetFileNameWithoutExtension(clip) + ".mp3";
+                // A same-named file left in the temp folder by an earlier run must not pass for the result.
+                File.WriteAllText(mp3, "left by an earlier run");
                 Assert.Null(window.Convert(clip));
                 Assert.Equal("Done!", window.Text("lblStatus"));
                 Assert.Equal("Converted file: " + Path.GetFileName(mp3), window.Text("lblFileName"));
