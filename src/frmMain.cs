@@ -108,7 +108,7 @@ namespace VideoToMP3
                 case ".flv":
                     #region .flv Command
                     {
-                        cmd = string.Format("-i \"{0}\" -f mp3 -vn -acodec copy \"{1}\"", txtInputFile.Text.Trim(), outFile);
+                        cmd = string.Format("-i \"{0}\" -f mp3 -vn -acodec libmp3lame \"{1}\"", txtInputFile.Text.Trim(), outFile);
                     }
                     #endregion
                     break;
@@ -154,6 +154,8 @@ namespace VideoToMP3
             if (string.IsNullOrEmpty(cmd))
             {
                 MessageBox.Show("File extension is not supported");
+                // The last result was removed above, so there is nothing left to save.
+                btnSave.Enabled = false;
             }
             else
             {

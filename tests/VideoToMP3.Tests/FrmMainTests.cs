@@ -104,6 +104,16 @@ namespace VideoToMP3.Tests
                 string probe = MediaFolder.Ffmpeg("-i \"" + window.Get<AxWMPLib.AxWindowsMediaPlayer>("wmp").URL + "\"");
                 Assert.Contains("Duration: 00:00:01", probe);
                 Assert.Contains("Audio: mp3", probe);
+
+                // So must an .flv whose audio is AAC, as most are.
+                string flv = media.NewPath(".flv");
+                MediaFolder.Ffmpeg("-f lavfi -i sine=duration=1 -acodec aac \"" + flv + "\"");
+                Assert.Null(window.Convert(flv));
+                Assert.Contains("Audio: mp3", MediaFolder.Ffmpeg("-i \"" + window.Get<AxWMPLib.AxWindowsMediaPlayer>("wmp").URL + "\""));
+
+                // An unsupported file removes the last MP3, so Save is no longer offered.
+                Assert.Equal("File extension is not supported", window.Convert(media.NewPath(".txt")));
+                Assert.False(window.Get<Control>("btnSave").Enabled);
             }
         }
     }
