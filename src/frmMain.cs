@@ -204,9 +204,12 @@ namespace VideoToMP3
             if (sfd.ShowDialog() == DialogResult.OK)
             {
                 // Clear the player before copying out of the temp file. An existing file at the
-                // chosen path is overwritten.
+                // chosen path is overwritten; the temp file itself, when chosen, is already there.
                 wmp.URL = string.Empty;
-                File.Copy(outFile, sfd.FileName, true);
+                if (sfd.FileName != outFile)
+                {
+                    File.Copy(outFile, sfd.FileName, true);
+                }
                 lblStatus.Text = "File Saved!";
             }
         }

@@ -66,6 +66,11 @@ namespace VideoToMP3.Tests
                 Assert.Equal(Path.GetFileName(mp3), shown[0]);
                 Assert.Equal(File.ReadAllBytes(mp3), File.ReadAllBytes(target));
                 Assert.Equal("File Saved!", window.Text("lblStatus"));
+
+                // Saving to the dialog's first path, the temp file itself, keeps the file.
+                byte[] converted = File.ReadAllBytes(mp3);
+                window.ChooseFile("btnSave", mp3);
+                Assert.Equal(converted, File.ReadAllBytes(mp3));
             }
         }
 

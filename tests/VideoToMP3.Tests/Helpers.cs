@@ -97,12 +97,21 @@ namespace VideoToMP3.Tests
         /// </summary>
         public void Click(string button, Action<Form> answer)
         {
+            Press(Get<Button>(button), answer);
+        }
+
+        /// <summary>
+        /// Presses a button; the first dialog or message box that it opens is handed to answer.
+        /// </summary>
+        private static void Press(Button button, Action<Form> answer)
+        {
+            Form[] open = Application.OpenForms.Cast<Form>().ToArray();
             using (Timer timer = new Timer())
             {
                 timer.Interval = 100;
                 timer.Tick += delegate
                 {
-                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(open => open != form);
+                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(form => !open.Contains(form));
                     if (dialog != null)
                     {
                         timer.Stop();
@@ -110,13 +119,14 @@ namespace VideoToMP3.Tests
                     }
                 };
                 timer.Start();
-                Get<Button>(button).PerformClick();
+                button.PerformClick();
             }
         }
 
         /// <summary>
         /// Presses a button that opens a file dialog, types path into its file-name box and presses
-        /// the dialog's Open or Save. Returns what the file-name and file-type boxes first showed.
+        /// the dialog's Open or Save, answering OK where it asks to overwrite. Returns what the
+        /// file-name and file-type boxes first showed.
         /// </summary>
         public string[] ChooseFile(string button, string path)
         {
@@ -127,7 +137,7 @@ namespace VideoToMP3.Tests
                 ComboBox name = boxes.First(box => box.DropDownStyle == ComboBoxStyle.DropDown);
                 shown = new[] { name.Text, boxes.First(box => box != name).Text };
                 name.Text = path;
-                ((Button)dialog.AcceptButton).PerformClick();
+                Press((Button)dialog.AcceptButton, prompt => prompt.DialogResult = DialogResult.OK);
             });
             return shown;
         }
