@@ -39,14 +39,15 @@ namespace VideoToMP3
                 // duration, on standard error.
                 Duration = process.StandardError.ReadToEnd().ToString();
                 // Cut after the last "Duration: " (10 characters) and again at the next comma,
-                // e.g. "Duration: 00:03:25.04, start: 0.000000" gives "00:03:25.04".
-                Duration = Duration.Remove(0, (Duration.LastIndexOf("Duration: ") + 10));
+                // e.g. "Duration: 00:03:25.04, start: 0.000000" gives "00:03:25.04". A report
+                // with no duration leaves nothing to cut and fails.
+                Duration = Duration.Contains("Duration: ") ? Duration.Remove(0, (Duration.LastIndexOf("Duration: ") + 10)) : string.Empty;
                 Duration = Duration.Substring(0, Duration.IndexOf(","));
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                // On failure the exception text is returned in place of a duration.
-                Duration = ex.Message.ToString();
+                // On failure no duration is returned.
+                Duration = string.Empty;
             }
 
             process.Close();

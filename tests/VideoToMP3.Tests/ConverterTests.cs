@@ -31,7 +31,7 @@ namespace VideoToMP3.Tests
             Converter converter = new Converter();
             typeof(Converter).GetField("FFMPEG_EXE_PATH", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(converter, "/nonexistent/ffmpeg.exe");
             Assert.Contains("/nonexistent/ffmpeg.exe", converter.EncodeFile("in.wav", "out.mp3"));
-            Assert.Contains("/nonexistent/ffmpeg.exe", converter.GetDuration("in.wav"));
+            Assert.Equal(string.Empty, converter.GetDuration("in.wav"));
         }
     }
 }
