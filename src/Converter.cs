@@ -37,7 +37,7 @@ namespace VideoToMP3
                 process.Start();
                 // Given only "-i" and no output, ffmpeg reports the stream details, including the
                 // duration, on standard error.
-                Duration = process.StandardError.ReadToEnd().ToString();
+                Duration = process.StandardError.ReadToEnd();
                 // Cut after the last "Duration: " (10 characters) and again at the next comma,
                 // e.g. "Duration: 00:03:25.04, start: 0.000000" gives "00:03:25.04". A report
                 // with no duration leaves nothing to cut and fails.
@@ -92,7 +92,7 @@ namespace VideoToMP3
             }
             catch (Exception ex)
             {
-                Start = ex.Message.ToString();
+                Start = ex.Message;
             }
 
             process.Close();
